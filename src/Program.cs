@@ -64,7 +64,7 @@ namespace ConsoleApplication1
             // This prints 0, because the writes through ptr changed i itself.
             Console.WriteLine(*ptr);
             // This prints the address of the pointer variable ptr, not of i.
-            Console.WriteLine((Int32)(&ptr));
+            Console.WriteLine((Int64)(&ptr));
             MyStruct s = new MyStruct(23);
             MyStruct* sp = &s;
         }
