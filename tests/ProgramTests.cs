@@ -22,6 +22,7 @@ public class ProgramTests
         String[] lines = output.ToString().Split('\n', StringSplitOptions.RemoveEmptyEntries);
         Assert.Equal(9, lines.Length);
         Assert.Equal(new[] { "+--------+", "|        |", "|        |", "|        |", "+--------+", "0" }, lines[0..6]);
+        Assert.True(Int64.Parse(lines[6]) > UInt32.MaxValue);
         Assert.Equal(new[] { "NoArg Const Called", "23" }, lines[7..9]);
     }
 
